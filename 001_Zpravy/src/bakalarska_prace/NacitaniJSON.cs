@@ -1,0 +1,43 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.IO;
+using System.Net;
+using System.Text;
+
+namespace bakalarska_prace {
+
+    public static class NacitaniJSON {
+
+        public static string Nacti(string adresa, string uziv_jmeno, string heslo) {
+            String RequestJson = null;
+            var request = WebRequest.Create(adresa);
+            if (uziv_jmeno.Length > 0 && heslo.Length > 0) {
+                string userNameAndPassword = uziv_jmeno + ":" + heslo;
+                request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userNameAndPassword));
+            }
+
+            var response = request.GetResponse();
+            var dataStream = response.GetResponseStream();
+            var streamReader = new StreamReader(dataStream, Encoding.UTF8);
+            RequestJson = streamReader.ReadToEnd();
+            return RequestJson;
+        }
+
+        public static string vratNaparsovanyJson(String jsonN) {
+            String vysledek = "";
+            string test = jsonN;
+            if (jsonN[0] != '[')
+                test = "[" + test + "]";
+            JArray json = JArray.Parse(test);
+            foreach (var item in json.Children<JObject>()) {
+                foreach (var prop in item.Properties()) {
+                    string name = prop.Name;
+                    string val = prop.Value.ToString();
+                    vysledek = vysledek + name + ":" + val;
+                }
+            }
+            return vysledek;
+        }
+
+    }
+}

@@ -1,0 +1,12 @@
+namespace Zpravy
+{
+    class Databaze
+    {
+        private const string dbname = "databazeZprav";
+
+        public Databaze()
+        {
+
+        }
+    }
+}
