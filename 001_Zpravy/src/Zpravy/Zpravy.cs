@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using DatabazovychModel;
 using NDatabase;
 using NDatabase.Api;
 using System.Linq;
@@ -14,7 +13,6 @@ using PdfSharp.Fonts;
 using System.Net.Mail;
 using System.Net;
 
-using TyTo_Aplikace_11_;
 using PdfSharp.Drawing.Layout;
 
 
