@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
+using NDatabase;
+using NDatabase.Api;
 
 namespace Zpravy
 {
@@ -55,12 +58,79 @@ namespace Zpravy
         public Tutorial()
         {
             InitializeComponent();
+            nactiKonfiguraci();
         }
 
-        //event pro button uložit a zavřít, zavře okno s tutorialem
+        //naplní okno hodnotami uložené konfigurace
+        private void nactiKonfiguraci()
+        {
+            using (IOdb odb = OdbFactory.Open(HlavniProgram.dbname))
+            {
+                Konfigurator konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
+                textBox_jmenoJPO.Text = konfig.NazevJPO;
+                textBox1.Text = konfig.EvidencniCislo;
+                textBox_mail.Text = konfig.Email;
+                textBox_heslo.Text = konfig.Heslo;
+                textBox_smtpServer.Text = konfig.Smtp ?? textBox_smtpServer.Text;
+                textBox_smtpPort.Text = konfig.Port ?? textBox_smtpPort.Text;
+                foreach (string email in konfig.EmailyProOdeslani ?? new List<string>())
+                    dataGridView1.Rows.Add(email);
+                foreach (Auto auto in konfig.KonfAutomobily ?? new List<Auto>())
+                    dataGridView_moto.Rows.Add(auto.Nazev);
+                foreach (PomocnaTechnika technika in konfig.KonfPomTechnika ?? new List<PomocnaTechnika>())
+                    dataGridView_pomocnaTechnika.Rows.Add(technika.Nazev, technika.TypTechniky);
+                foreach (Hasic hasic in konfig.KonfHasici ?? new List<Hasic>())
+                    dataGridView_lide.Rows.Add(hasic.Jmeno);
+            }
+        }
+
+        //vrátí neprázdné hodnoty daného sloupce tabulky
+        private static List<string> hodnoty(DataGridView tabulka, int sloupec)
+        {
+            List<string> seznam = new List<string>();
+            foreach (DataGridViewRow radek in tabulka.Rows)
+            {
+                if (!radek.IsNewRow && !string.IsNullOrWhiteSpace(Convert.ToString(radek.Cells[0].Value)))
+                    seznam.Add(Convert.ToString(radek.Cells[sloupec].Value));
+            }
+            return seznam;
+        }
+
+        //event pro button uložit a zavřít, uloží hodnoty do konfigurace a zavře okno s tutorialem
         private void button_ulozitAZavrit_Click(object sender, EventArgs e)
         {
+            // port se při odesílání převádí na číslo, proto musí být číslem
+            int port;
+            if (!int.TryParse(textBox_smtpPort.Text, out port))
+            {
+                MessageBox.Show("Port SMTP serveru musí být číslo.", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                return;
+            }
+            using (IOdb odb = OdbFactory.Open(HlavniProgram.dbname))
+            {
+                Konfigurator konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
+                konfig.NazevJPO = textBox_jmenoJPO.Text;
+                konfig.EvidencniCislo = textBox1.Text;
+                konfig.Email = textBox_mail.Text;
+                konfig.Heslo = textBox_heslo.Text;
+                konfig.Smtp = textBox_smtpServer.Text;
+                konfig.Port = textBox_smtpPort.Text;
+                konfig.EmailyProOdeslani = hodnoty(dataGridView1, 0);
+                konfig.KonfAutomobily = hodnoty(dataGridView_moto, 0).Select(nazev => new Auto(nazev)).ToList();
+                List<string> typy = hodnoty(dataGridView_pomocnaTechnika, 1);
+                konfig.KonfPomTechnika = hodnoty(dataGridView_pomocnaTechnika, 0).Select((nazev, i) => new PomocnaTechnika(nazev, typy[i])).ToList();
+                konfig.KonfHasici = hodnoty(dataGridView_lide, 0).Select(jmeno => new Hasic(jmeno)).ToList();
+                odb.Store(konfig);
+            }
             Close();
+        }
+
+        //event tlačítka Odstranit v tabulkách, odebere řádek
+        private void odstranitRadek_click(object sender, DataGridViewCellEventArgs e)
+        {
+            DataGridView tabulka = (DataGridView)sender;
+            if (e.RowIndex >= 0 && tabulka.Columns[e.ColumnIndex] is DataGridViewButtonColumn && !tabulka.Rows[e.RowIndex].IsNewRow)
+                tabulka.Rows.RemoveAt(e.RowIndex);
         }
 
         //event pro button pro zavření okna s tutorialem bez uložení
@@ -197,6 +267,7 @@ namespace Zpravy
             this.dataGridView_lide.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
             this.dataGridView_lide.Size = new System.Drawing.Size(256, 411);
             this.dataGridView_lide.TabIndex = 2;
+            this.dataGridView_lide.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.odstranitRadek_click);
             // 
             // Column_odstranit
             // 
@@ -242,6 +313,7 @@ namespace Zpravy
             this.dataGridView_moto.RowHeadersVisible = false;
             this.dataGridView_moto.Size = new System.Drawing.Size(552, 173);
             this.dataGridView_moto.TabIndex = 18;
+            this.dataGridView_moto.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.odstranitRadek_click);
             // 
             // dataGridView_pomocnaTechnika
             // 
@@ -258,6 +330,7 @@ namespace Zpravy
             this.dataGridView_pomocnaTechnika.RowHeadersVisible = false;
             this.dataGridView_pomocnaTechnika.Size = new System.Drawing.Size(505, 208);
             this.dataGridView_pomocnaTechnika.TabIndex = 19;
+            this.dataGridView_pomocnaTechnika.CellClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.odstranitRadek_click);
             // 
             // label_hlavni_technika
             // 
