@@ -190,11 +190,17 @@ namespace Zpravy
             {
                 var nazevZpravy = dataGridView_seznamZprav.Rows[e.RowIndex].Cells[1].Value.ToString(); 
                 // Any failure to open the file, not only a missing file, deletes the record from
-                // the database.
+                // the database. Mono's Process.Start opens no document, so on Unix the file goes to
+                // xdg-open, which starts for a missing file too: that case throws here.
                 try
                 {
                     String adresaZpravy = Path.Combine(cestaZOZ, nazevZpravy + ".pdf");
-                    System.Diagnostics.Process.Start(adresaZpravy);
+                    if (Environment.OSVersion.Platform != PlatformID.Unix)
+                        System.Diagnostics.Process.Start(adresaZpravy);
+                    else if (File.Exists(adresaZpravy))
+                        System.Diagnostics.Process.Start("xdg-open", "\"" + adresaZpravy + "\"");
+                    else
+                        throw new FileNotFoundException(adresaZpravy);
                 }
                 catch
                 {

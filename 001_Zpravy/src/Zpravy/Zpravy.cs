@@ -113,7 +113,6 @@ namespace Zpravy
 
                                 mail.Attachments.Add(new System.Net.Mail.Attachment(cesta));
 
-                                SmtpServer.UseDefaultCredentials = true;
                                 SmtpServer.Port = rPort;
                                 SmtpServer.Credentials = new System.Net.NetworkCredential(email, heslo);
                                 SmtpServer.EnableSsl = true;
