@@ -109,27 +109,28 @@ namespace Zpravy
         private System.ComponentModel.IContainer components = null;
 
         // nová zpráva, předvyplněná hodnotami z konfigurace
-        public NovaZprava()
+        public NovaZprava() : this(null)
         {
-            InitializeComponent();
-            Konfigurator konfig;
-            using (IOdb odb = OdbFactory.Open(HlavniProgram.dbname))
-            {
-                konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
-            }
-            textBox_nazevJPO.Text = konfig.NazevJPO;
-            textBox_evidCislo.Text = konfig.EvidencniCislo;
-            foreach (Hasic hasic in konfig.KonfHasici ?? new List<Hasic>())
-                dataGridView_hasici.Rows.Add(hasic.Jmeno, hasic.Hodnost, hasic.Zraneni);
-            naplnTechniku(new Technika(konfig.KonfAutomobily ?? new List<Auto>(), konfig.KonfPomTechnika, konfig.Hasiva, konfig.OchranneProstredky));
         }
 
         // úprava uložené zprávy; null (nenalezená zpráva) otevře formulář jako novou zprávu
-        public NovaZprava(Zprava zprava) : this()
+        public NovaZprava(Zprava zprava)
         {
-            if (zprava == null)
-                return;
+            InitializeComponent();
             this.zprava = zprava;
+            if (zprava == null)
+            {
+                Konfigurator konfig;
+                using (IOdb odb = OdbFactory.Open(HlavniProgram.dbname))
+                {
+                    konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
+                }
+                textBox_nazevJPO.Text = konfig.NazevJPO;
+                textBox_evidCislo.Text = konfig.EvidencniCislo;
+                naplnHasiceATechniku(konfig.KonfHasici ?? new List<Hasic>(),
+                    new Technika(konfig.KonfAutomobily ?? new List<Auto>(), konfig.KonfPomTechnika, konfig.Hasiva, konfig.OchranneProstredky));
+                return;
+            }
             ZakladniInfo info = zprava.ZakladniI;
             textBox_typZpravy.Text = info.TypZpravy;
             textBox_nazevJPO.Text = info.NazevJPO;
@@ -148,14 +149,7 @@ namespace Zpravy
                 zprava.Datumy.ZahajeniZasahu, zprava.Datumy.OdjezdNaZakladnu, zprava.Datumy.Navrat };
             for (int i = 0; i < casy.Length; i++)
                 pickery()[i].Value = casy[i];
-            dataGridView_hasici.Rows.Clear();
-            foreach (Hasic hasic in zprava.HasiciUZ.Seznam)
-                dataGridView_hasici.Rows.Add(hasic.Jmeno, hasic.Hodnost, hasic.Zraneni);
-            dataGridView_automobily.Rows.Clear();
-            dataGridView_pomocnaTechnika.Rows.Clear();
-            dataGridView_hasiva.Rows.Clear();
-            dataGridView_ochranneProstredky.Rows.Clear();
-            naplnTechniku(zprava.Technika);
+            naplnHasiceATechniku(zprava.HasiciUZ.Seznam, zprava.Technika);
             textBox_osobniPomoc.Text = zprava.Ostatni.VyuzitaOsobniPomoc;
             textBox_vecnaPomoc.Text = zprava.Ostatni.VyuzitaVecnaPomoc;
             textBox_spolupraceIZS.Text = zprava.Ostatni.SpolupraceSIZS;
@@ -170,8 +164,10 @@ namespace Zpravy
                 dateTimePicker_zahajeni, dateTimePicker_odjezd, dateTimePicker_navrat };
         }
 
-        private void naplnTechniku(Technika technika)
+        private void naplnHasiceATechniku(List<Hasic> hasici, Technika technika)
         {
+            foreach (Hasic hasic in hasici)
+                dataGridView_hasici.Rows.Add(hasic.Jmeno, hasic.Hodnost, hasic.Zraneni);
             foreach (Auto auto in technika.Automobily)
                 dataGridView_automobily.Rows.Add(auto.Nazev, auto.Motohodiny, auto.UjeteKm, auto.Povolana, auto.Prijezd, auto.Navrat);
             foreach (PomocnaTechnika pomocna in technika.PomTechnika ?? new List<PomocnaTechnika>())
