@@ -2,7 +2,7 @@
 // zprávu s PDF přílohou. Naslouchá na 127.0.0.1 a každou přijatou zprávu (surová data z příkazu DATA,
 // přílohy tedy jako MIME části) uloží jako nový soubor .eml do zadané složky.
 // STARTTLS nenabízí: klient s EnableSsl = true proto selže a odešle znovu bez SSL.
-// AUTH také nenabízí: SmtpClient v Mono pak přihlašovací údaje vůbec neposílá a zprávu odešle bez nich.
+// AUTH nabízí, ale jako server bez šifrování každé přihlášení odmítne (538); poštu bez přihlášení přijme.
 using System;
 using System.IO;
 using System.Net;
@@ -75,7 +75,7 @@ namespace SmtpServer
                             case "EHLO":
                             case "HELO":
                                 odesilatel = prijemce = false;
-                                Odpovez(sit, "250 localhost");
+                                Odpovez(sit, slovo == "EHLO" ? "250-localhost\r\n250 AUTH PLAIN LOGIN" : "250 localhost");
                                 break;
                             case "MAIL":
                                 odesilatel = true;
@@ -111,6 +111,9 @@ namespace SmtpServer
                             case "QUIT":
                                 Odpovez(sit, "221 Nashledanou");
                                 return;
+                            case "AUTH":
+                                Odpovez(sit, "538 Prihlaseni jen pres sifrovane spojeni");
+                                break;
                             case "STARTTLS":
                                 Odpovez(sit, "454 TLS neni k dispozici");
                                 break;

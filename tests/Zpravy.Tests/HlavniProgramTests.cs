@@ -24,7 +24,7 @@ namespace Zpravy.Tests
         }
 
         [Fact]
-        public void PrvniSpusteniUlozPrazdnouKonfiguraciVytvoriSlozkuAOtevrePruvodceDalsiVypiseZpravy()
+        public void PrvniSpusteniUlozPrazdnouKonfiguraciVytvoriSlozkuAOtevrePruvodceDalsiVypiseZpravyAZachovaJe()
         {
             Type pruvodce = null;
             Ocekavej(f => { pruvodce = f.GetType(); Tlacitko(f, "Zavřít bez uložení").PerformClick(); });
@@ -40,8 +40,31 @@ namespace Zpravy.Tests
                 DataGridViewRow radek = Assert.Single(Seznam(program).Rows.Cast<DataGridViewRow>());
                 Zprava zprava = Ulozene<Zprava>().Single();
                 Assert.Equal(new object[] { zprava.Datumy.Poplach.ToString("dd.MM.yyyy"), "2026-7", "Požár", "Náměstí 1, Třebíč", null },
-                    radek.Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.Value));
+                    radek.Cells.Cast<DataGridViewCell>().Take(5).Select(c => c.FormattedValue as string ?? c.Value));
             }
+
+            // chybějící dočasná složka se jen znovu vytvoří, zprávy i konfigurace zůstanou
+            Directory.Delete(HlavniProgram.cestaDocasne);
+            using (HlavniProgram program = Spust())
+                Assert.Single(Seznam(program).Rows.Cast<DataGridViewRow>());
+            Assert.True(Directory.Exists(HlavniProgram.cestaDocasne));
+            Assert.Single(Ulozene<Konfigurator>());
+        }
+
+        [Fact]
+        public void SeznamRadiPodleDataPoplachuOdNejnovejsiho()
+        {
+            UlozKonfiguraci(new List<string>());
+            foreach (DateTime poplach in new[] { new DateTime(2026, 1, 20), new DateTime(2025, 12, 28), new DateTime(2026, 3, 5) })
+                using (NovaZprava formular = new NovaZprava())
+                {
+                    formular.Show();
+                    Prvek<DateTimePicker>(formular, "dateTimePicker_poplach").Value = poplach;
+                    VyplnAUloz(formular, poplach.ToString("MMdd"));
+                }
+            using (HlavniProgram program = Spust())
+                Assert.Equal(new[] { "05.03.2026", "20.01.2026", "28.12.2025" },
+                    Seznam(program).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].FormattedValue));
         }
 
         [Fact]
@@ -69,6 +92,23 @@ namespace Zpravy.Tests
                 Environment.SetEnvironmentVariable("PATH", cesta);
             }
             Assert.Equal(Pdf("1"), File.ReadAllText(Path.Combine(slozka, "otevreno")).Trim());
+            Assert.Single(Ulozene<Zprava>());
+
+            // prohlížeč nejde spustit: existující zpráva zůstane
+            Environment.SetEnvironmentVariable("PATH", slozka);
+            try
+            {
+                using (HlavniProgram program = Spust())
+                {
+                    Ocekavej(Odpoved());
+                    KlikniBunku(Seznam(program), 5, 0);
+                }
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", cesta);
+            }
+            Assert.Equal(new[] { "Zprávu se nepodařilo otevřít!" }, hlaseni);
             Assert.Single(Ulozene<Zprava>());
         }
 
@@ -149,7 +189,7 @@ namespace Zpravy.Tests
         }
 
         [Fact]
-        public void OdeslaniBezNastavenychNeboVybranychAdresNicNeposle()
+        public void OdeslaniBezNastavenychNeboVybranychAdresNeboSNeplatnymOdesilatelemNicNeposle()
         {
             UlozKonfiguraci(new List<string>());
             VytvorZpravu("1");
@@ -175,7 +215,24 @@ namespace Zpravy.Tests
                 KlikniBunku(Seznam(program), 4, 0);
                 Assert.Null(Seznam(program).Rows[0].Cells[4].Value);
             }
-            Assert.Equal(new[] { "Nebyly nastaveny e-maily pro odeslání!", "Nevybrán žádný e-mail" }, hlaseni);
+            using (IOdb odb = OdbFactory.Open(HlavniProgram.dbname))
+            {
+                Konfigurator konfigurace = odb.Query<Konfigurator>().Execute<Konfigurator>().Single();
+                konfigurace.Email = "jpo zavináč example.cz";
+                odb.Store(konfigurace);
+            }
+            using (HlavniProgram program = Spust())
+            {
+                Ocekavej(f =>
+                {
+                    Prvek<CheckedListBox>(f, "checkedListBox_emaily").SetItemChecked(0, true);
+                    Tlacitko(f, "Odeslat").PerformClick();
+                }, Odpoved());
+                KlikniBunku(Seznam(program), 4, 0);
+                Assert.Null(Seznam(program).Rows[0].Cells[4].Value);
+            }
+            Assert.Equal(new[] { "Nebyly nastaveny e-maily pro odeslání!", "Nevybrán žádný e-mail",
+                "Zpravu se nepodařilo odeslat na tyto adresy:\nvelitel@example.cz" }, hlaseni);
         }
 
         [Fact]

@@ -15,6 +15,7 @@ namespace Zpravy
 
         private void InitializeComponent()
         {
+            System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             this.button_vytvoritZpravu = new System.Windows.Forms.Button();
             this.button_upravit_hodnoty = new System.Windows.Forms.Button();
             this.dataGridView_seznamZprav = new System.Windows.Forms.DataGridView();
@@ -90,10 +91,13 @@ namespace Zpravy
             // 
             // Column_datum
             // 
+            dataGridViewCellStyle1.Format = "dd.MM.yyyy";
+            this.Column_datum.DefaultCellStyle = dataGridViewCellStyle1;
             this.Column_datum.HeaderText = "Datum Zprávy";
             this.Column_datum.Name = "Column_datum";
             this.Column_datum.ReadOnly = true;
             this.Column_datum.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
+            this.Column_datum.CellTemplate.ValueType = typeof(System.DateTime);
             // 
             // Column_Jmeno
             // 

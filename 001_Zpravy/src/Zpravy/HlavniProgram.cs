@@ -77,12 +77,12 @@ namespace Zpravy
             }
             else
             {
-                // A stored configuration without the temp folder wipes the whole database, reports
-                // included, and the check runs again. The rerun finds no configuration and creates
-                // the folder, so it recurses only once.
+                // A stored configuration without the temp folder only gets the folder created again;
+                // reports and setup stay. The check then runs again and finds both, so it recurses
+                // only once.
                 if(!Directory.Exists(cestaDocasne))
                 {
-                    OdbFactory.Delete(dbname);
+                    Directory.CreateDirectory(cestaDocasne);
                     kontrolaPrvnihoSpusteni();
                 }
             }
@@ -104,7 +104,8 @@ namespace Zpravy
                 {
                     DataGridViewRow row = this.dataGridView_seznamZprav.Rows[dataGridView_seznamZprav.Rows.Add()];
                     {
-                        row.Cells[0].Value = zpravyList.Datumy.Poplach.ToString("dd.MM.yyyy");
+                        // datum poplachu jako hodnota, aby se řadilo podle data; sloupec ho zobrazí jako dd.MM.yyyy
+                        row.Cells[0].Value = zpravyList.Datumy.Poplach.Date;
                         row.Cells[1].Value = zpravyList.NazevZpravy;
                         row.Cells[2].Value = zpravyList.ZakladniI.TypUdalosti;
                         row.Cells[3].Value = zpravyList.ZakladniI.Adresa;
@@ -189,9 +190,9 @@ namespace Zpravy
             if(e.ColumnIndex == 5)
             {
                 var nazevZpravy = dataGridView_seznamZprav.Rows[e.RowIndex].Cells[1].Value.ToString(); 
-                // Any failure to open the file, not only a missing file, deletes the record from
-                // the database. Mono's Process.Start opens no document, so on Unix the file goes to
-                // xdg-open, which starts for a missing file too: that case throws here.
+                // Only a missing file deletes the record from the database; any other failure to open
+                // it keeps the record. Mono's Process.Start opens no document, so on Unix the file goes
+                // to xdg-open, which starts for a missing file too: that case throws here.
                 try
                 {
                     String adresaZpravy = Path.Combine(cestaZOZ, nazevZpravy + ".pdf");
@@ -201,6 +202,10 @@ namespace Zpravy
                         System.Diagnostics.Process.Start("xdg-open", "\"" + adresaZpravy + "\"");
                     else
                         throw new FileNotFoundException(adresaZpravy);
+                }
+                catch when (File.Exists(Path.Combine(cestaZOZ, nazevZpravy + ".pdf")))
+                {
+                    MessageBox.Show("Zprávu se nepodařilo otevřít!", "Chyba", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch
                 {

@@ -96,14 +96,12 @@ namespace Zpravy
                         // a pokud ani poté nebude zpráva odeslaná, tak si uloží danou adrasu a zobrazí se, na které adresy
                         // se zpáva neodeslala
                         foreach (String adresa in checkedListBox_emaily.CheckedItems)
+                        using (MailMessage mail = new MailMessage())
+                        using (SmtpClient SmtpServer = new SmtpClient(smtp))
                         {
-                            MailMessage mail = new MailMessage();
-                            SmtpClient SmtpServer = new SmtpClient(smtp);
-
-                            mail.From = new MailAddress(email);
-
                             try
                             {
+                                mail.From = new MailAddress(email);
                                 mail.To.Add(adresa);
                                 mail.Subject = "Zpráva o zásahu (" + Ozp.Datumy.Vyjezd.ToString("dd.MM.yyyy") + ")";
                                 mail.Body = "Zprávy o zásahu";
@@ -123,9 +121,11 @@ namespace Zpravy
                             {
                                 // pokud odeslání selhalo na straně serveru, zkusí se odeslat s opačným nastavením SSL, pokud selže
                                 // i to, tak se email již neodesílá a přidá se do seznamu vracených e-mail adres
+                                // heslo se nešifrovaným spojením neposílá, proto se bez SSL odesílá bez přihlášení
                                 if (SmtpServer.EnableSsl)
                                 {
                                     SmtpServer.EnableSsl = false;
+                                    SmtpServer.Credentials = null;
                                 }
                                 else
                                 {
