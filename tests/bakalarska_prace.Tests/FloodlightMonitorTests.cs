@@ -156,6 +156,7 @@ namespace bakalarska_prace.Tests
                     new[] { "127.0.0.1", "70000", "Zadejte port z rozsahu 0 - 65535." },
                     new[] { "127.0.0.1", "", "Zadejte port." },
                     new[] { "127.0.0.1", VolnyPort().ToString(), "Špatná kombinace portu a ip adresy." },
+                    new[] { "::1", VolnyPort().ToString(), "Špatná kombinace portu a ip adresy." },
                 };
                 foreach (var o in odmitnuti)
                 {
@@ -169,7 +170,7 @@ namespace bakalarska_prace.Tests
                 Assert.True(dialog.IsDisposed);
                 Assert.True(okno.Enabled);
                 var koren = Prvek<TreeView>(okno, "treeViewTopologie").Nodes.Cast<TreeNode>().Single();
-                Assert.Equal("Topologie (zařízení: 3, flow záznamů: 6, paketů: 140, bajtů: 13530)", koren.Text);
+                Assert.Equal("Topologie (zařízení: 3, flow záznamů: 6, paketů: 3000128, bajtů: 4410012354)", koren.Text);
                 Assert.Equal(new[] { "00:00:00:00:00:00:00:01", "00:00:00:00:00:00:00:02", "00:00:00:00:00:00:00:03" },
                     koren.Nodes.Cast<TreeNode>().Select(u => u.Text.Split(' ')[0]));
             });
@@ -201,10 +202,10 @@ namespace bakalarska_prace.Tests
         public void Topologie_CelkovePoctySectePresSwitche()
         {
             Topologie t = Floodlight.VytvorTopologii("127.0.0.1", kontroler.Port);
-            Assert.Equal(new[] { "00:00:00:00:00:00:00:01 2 78 7644", "00:00:00:00:00:00:00:02 3 50 4710", "00:00:00:00:00:00:00:03 1 12 1176" },
+            Assert.Equal(new[] { "00:00:00:00:00:00:00:01 2 78 7644", "00:00:00:00:00:00:00:02 3 50 4710", "00:00:00:00:00:00:00:03 1 3000000 4410000000" },
                 t.SeznamZarizeni.Select(s => s + " " + s.PocetFlowZaznamu + " " + s.PocetPaketu + " " + s.PocetBajtu));
-            Assert.Equal(new[] { 3, 6, 140, 13530 },
-                new[] { t.CelkovyPocetZarizeni, t.CelkovyPocetFlowZaznamu, t.CelkovyPocetPaketu, t.CelkovyPocetBajtu });
+            Assert.Equal(new long[] { 3, 6, 3000128, 4410012354 },
+                new long[] { t.CelkovyPocetZarizeni, t.CelkovyPocetFlowZaznamu, t.CelkovyPocetPaketu, t.CelkovyPocetBajtu });
         }
 
         [Theory]

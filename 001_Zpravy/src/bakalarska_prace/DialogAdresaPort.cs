@@ -74,27 +74,34 @@ namespace bakalarska_prace
             bool odpoved = true;
             try
             {
-                string url = "http://" + tBIp.Text + ":" + tBPort.Text;
+                string url = "http://" + IpProUrl + ":" + tBPort.Text;
                 HttpWebRequest req = (HttpWebRequest)WebRequest.Create(url);
                 req.AllowAutoRedirect = false;
                 req.Timeout = 1000;
-                req.GetResponse();
+                req.GetResponse().Close();
             }
             catch (WebException exc)
             {
                 if (exc.Response == null) { return false; }
-                else if (((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.NotFound || ((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.Forbidden)
-                    return odpoved;
-                else
-                    return false;
+                else using (exc.Response)
+                    if (((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.NotFound || ((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.Forbidden)
+                        return odpoved;
+                    else
+                        return false;
             }
             return odpoved;
+        }
+
+        //Ip adresa ve tvaru pro URL, adresa IPv6 v hranatých závorkách
+        private string IpProUrl
+        {
+            get { return tBIp.Text.Contains(":") ? "[" + tBIp.Text + "]" : tBIp.Text; }
         }
 
         //Funkce pro nastavení IpAdresy a portu
         private void nastavHodnoty()
         {
-            hlOkno.IPAdresa = tBIp.Text;
+            hlOkno.IPAdresa = IpProUrl;
             hlOkno.Port = tBPort.Text;
             hlOkno.Inicializace();
 

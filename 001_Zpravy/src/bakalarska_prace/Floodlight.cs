@@ -13,8 +13,8 @@ namespace bakalarska_prace
         //Načte údaje ze serveru a vytvoří zobrazení pro hlavní aplikaci
         public static Topologie VytvorTopologii(string ip, string port)
         {
-            int celkovyPocetBajtu = 0;
-            int celkovyPocetPaketu = 0;
+            long celkovyPocetBajtu = 0;
+            long celkovyPocetPaketu = 0;
             int celkovyPocetInstaluFluxu = 0;
             string json = NacitaniJSON.Nacti("http://" + ip + ":" + port + "/wm/core/controller/switches/json", "", "");
             JArray objekt = JArray.Parse(json);
@@ -33,8 +33,8 @@ namespace bakalarska_prace
                 //Uložení údajů do proměných
 
                 int pocetInstaluFluxu = (int)parsovanýSwitchJson["aggregate"]["flow_count"];
-                int pocetPaketu = (int)parsovanýSwitchJson["aggregate"]["packet_count"];
-                int pocetBajtu = (int)parsovanýSwitchJson["aggregate"]["byte_count"];
+                long pocetPaketu = (long)parsovanýSwitchJson["aggregate"]["packet_count"];
+                long pocetBajtu = (long)parsovanýSwitchJson["aggregate"]["byte_count"];
 
                 //Zvýšení celkového počtu
                 celkovyPocetBajtu += pocetBajtu;

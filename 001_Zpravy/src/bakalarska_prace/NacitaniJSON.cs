@@ -16,10 +16,10 @@ namespace bakalarska_prace {
                 request.Headers["Authorization"] = "Basic " + Convert.ToBase64String(Encoding.ASCII.GetBytes(userNameAndPassword));
             }
 
-            var response = request.GetResponse();
-            var dataStream = response.GetResponseStream();
-            var streamReader = new StreamReader(dataStream, Encoding.UTF8);
-            RequestJson = streamReader.ReadToEnd();
+            using (var response = request.GetResponse())
+            using (var dataStream = response.GetResponseStream())
+            using (var streamReader = new StreamReader(dataStream, Encoding.UTF8))
+                RequestJson = streamReader.ReadToEnd();
             return RequestJson;
         }
 

@@ -5,13 +5,13 @@ namespace bakalarska_prace
     {
         public string Dpid { get; private set; }
 
-        public int PocetPaketu { get; private set; }
+        public long PocetPaketu { get; private set; }
 
-        public int PocetBajtu { get; private set; }
+        public long PocetBajtu { get; private set; }
 
         public int PocetFlowZaznamu { get; private set; }
 
-        public Switch(string dpid, int pocet_paketu, int pocet_bajtu, int pocet_flow)
+        public Switch(string dpid, long pocet_paketu, long pocet_bajtu, int pocet_flow)
         {
             Dpid = dpid;
             PocetPaketu = pocet_paketu;
