@@ -32,21 +32,27 @@ namespace Zpravy
             Ozp = zp;
         }
 
-        //posle mail přes SMTP server
-        public void posliMail()
+        //posle mail přes SMTP server, vrátí, zda se odeslal
+        public bool posliMail()
         {
             string smtpServer = "smtp.gmail.com";
             string email = "odesilatel@mail.example";
             string pass = "PASSWORD_PLACEHOLDER";
 
+            // bez vybrané adresy se nic neodešle a zpráva zůstane neodeslaná
+            if (checkedListBox_emaily.CheckedItems.Count == 0)
+            {
+                MessageBox.Show("Nevybrán žádný e-mail");
+                return false;
+            }
             try
             {
                 // Each checked recipient gets its own message and client; a failure skips the
                 // rest, while earlier ones stay sent.
-                foreach(CheckedListBox adresat in checkedListBox_emaily.CheckedItems)
+                foreach(String adresat in checkedListBox_emaily.CheckedItems)
+                using (MailMessage msg = new MailMessage())
+                using (SmtpClient client = new SmtpClient(smtpServer))
                 {
-                    MailMessage msg = new MailMessage();
-                    SmtpClient client = new SmtpClient(smtpServer);
                     msg.From = new MailAddress(email);
                     msg.To.Add(adresat.ToString());
 
@@ -71,20 +77,20 @@ namespace Zpravy
                     client.Send(msg);
                 }
                 MessageBox.Show("E-maily odeslány!");
+                return true;
             }
             catch(Exception e)
             {
                 // Shows the full exception text, including the stack trace.
                 MessageBox.Show(e.ToString());
-
+                return false;
             }
         }
 
         //event pro button odeslat
         private void button_odeslat_click(object sender, EventArgs e)
         {
-            posliMail();
-            Ozp.setOdeslana(true);
+            Ozp.setOdeslana(posliMail());
             this.Close();
         }
 
