@@ -95,7 +95,7 @@ namespace Zpravy
         }
 
         //event pro button neodesílat
-        private void button_neodesilat_cilck(object sender, EventArgs e)
+        private void button_neodesilat_click(object sender, EventArgs e)
         {
             Ozp.setOdeslana(false);
             this.Close();
@@ -156,7 +156,7 @@ namespace Zpravy
             this.button_neodesilat.TabIndex = 3;
             this.button_neodesilat.Text = "Neodesílat";
             this.button_neodesilat.UseVisualStyleBackColor = true;
-            this.button_neodesilat.Click += new System.EventHandler(this.button_neodesilat_cilck);
+            this.button_neodesilat.Click += new System.EventHandler(this.button_neodesilat_click);
             // 
             // OdeslatNaMail
             // 

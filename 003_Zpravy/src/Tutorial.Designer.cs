@@ -25,16 +25,16 @@ namespace Zpravy
         private DataGridView dataGridView_pomocnaTechnika;
         private DataGridView dataGridView_moto;
         private TabPage tabPage_zakladniInformace;
-        private DataGridView dataGridView1;
+        private DataGridView dataGridView_emaily;
         private DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
         private TextBox textBox_heslo;
         private TextBox textBox_smtpPort;
         private TextBox textBox_smtpServer;
         private TextBox textBox_mail;
-        private TextBox textBox1;
+        private TextBox textBox_evidCislo;
         private TextBox textBox_jmenoJPO;
         private Label label_heslo;
-        private ComboBox comboBox_smtpNastavení;
+        private ComboBox comboBox_smtpNastaveni;
         private Label label_port;
         private Label label_smtp;
         private Label label_email;
@@ -68,13 +68,13 @@ namespace Zpravy
             {
                 Konfigurator konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
                 textBox_jmenoJPO.Text = konfig.NazevJPO;
-                textBox1.Text = konfig.EvidencniCislo;
+                textBox_evidCislo.Text = konfig.EvidencniCislo;
                 textBox_mail.Text = konfig.Email;
                 textBox_heslo.Text = konfig.Heslo;
                 textBox_smtpServer.Text = konfig.Smtp ?? textBox_smtpServer.Text;
                 textBox_smtpPort.Text = konfig.Port ?? textBox_smtpPort.Text;
                 foreach (string email in konfig.EmailyProOdeslani ?? new List<string>())
-                    dataGridView1.Rows.Add(email);
+                    dataGridView_emaily.Rows.Add(email);
                 foreach (Auto auto in konfig.KonfAutomobily ?? new List<Auto>())
                     dataGridView_moto.Rows.Add(auto.Nazev);
                 foreach (PomocnaTechnika technika in konfig.KonfPomTechnika ?? new List<PomocnaTechnika>())
@@ -110,12 +110,12 @@ namespace Zpravy
             {
                 Konfigurator konfig = odb.Query<Konfigurator>().Execute<Konfigurator>().First();
                 konfig.NazevJPO = textBox_jmenoJPO.Text;
-                konfig.EvidencniCislo = textBox1.Text;
+                konfig.EvidencniCislo = textBox_evidCislo.Text;
                 konfig.Email = textBox_mail.Text;
                 konfig.Heslo = textBox_heslo.Text;
                 konfig.Smtp = textBox_smtpServer.Text;
                 konfig.Port = textBox_smtpPort.Text;
-                konfig.EmailyProOdeslani = hodnoty(dataGridView1, 0);
+                konfig.EmailyProOdeslani = hodnoty(dataGridView_emaily, 0);
                 konfig.KonfAutomobily = hodnoty(dataGridView_moto, 0).Select(nazev => new Auto(nazev)).ToList();
                 List<string> typy = hodnoty(dataGridView_pomocnaTechnika, 1);
                 konfig.KonfPomTechnika = hodnoty(dataGridView_pomocnaTechnika, 0).Select((nazev, i) => new PomocnaTechnika(nazev, typy[i])).ToList();
@@ -142,7 +142,7 @@ namespace Zpravy
         //event change indexu v comboBoxu přednastavení smtp
         private void comboBox_smtpNastaveni_zmenaIndex(object sender, EventArgs e)
         {
-            switch (comboBox_smtpNastavení.SelectedIndex)
+            switch (comboBox_smtpNastaveni.SelectedIndex)
             {
                 case 0:
                     textBox_smtpPort.Text = "587";
@@ -188,7 +188,7 @@ namespace Zpravy
             this.label_nazev_JPO = new System.Windows.Forms.Label();
             this.textBox_jmenoJPO = new System.Windows.Forms.TextBox();
             this.label_evidCislo = new System.Windows.Forms.Label();
-            this.textBox1 = new System.Windows.Forms.TextBox();
+            this.textBox_evidCislo = new System.Windows.Forms.TextBox();
             this.label_nadpis_e_mail = new System.Windows.Forms.Label();
             this.label_email = new System.Windows.Forms.Label();
             this.textBox_mail = new System.Windows.Forms.TextBox();
@@ -196,10 +196,10 @@ namespace Zpravy
             this.textBox_smtpServer = new System.Windows.Forms.TextBox();
             this.label_port = new System.Windows.Forms.Label();
             this.textBox_smtpPort = new System.Windows.Forms.TextBox();
-            this.comboBox_smtpNastavení = new System.Windows.Forms.ComboBox();
+            this.comboBox_smtpNastaveni = new System.Windows.Forms.ComboBox();
             this.label_heslo = new System.Windows.Forms.Label();
             this.textBox_heslo = new System.Windows.Forms.TextBox();
-            this.dataGridView1 = new System.Windows.Forms.DataGridView();
+            this.dataGridView_emaily = new System.Windows.Forms.DataGridView();
             this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Název = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.Column_btn_smazat_automobil = new System.Windows.Forms.DataGridViewButtonColumn();
@@ -213,7 +213,7 @@ namespace Zpravy
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_moto)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_pomocnaTechnika)).BeginInit();
             this.tabPage_zakladniInformace.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_emaily)).BeginInit();
             this.tabControl_tutorial.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -352,15 +352,15 @@ namespace Zpravy
             // 
             // tabPage_zakladniInformace
             // 
-            this.tabPage_zakladniInformace.Controls.Add(this.dataGridView1);
+            this.tabPage_zakladniInformace.Controls.Add(this.dataGridView_emaily);
             this.tabPage_zakladniInformace.Controls.Add(this.textBox_heslo);
             this.tabPage_zakladniInformace.Controls.Add(this.textBox_smtpPort);
             this.tabPage_zakladniInformace.Controls.Add(this.textBox_smtpServer);
             this.tabPage_zakladniInformace.Controls.Add(this.textBox_mail);
-            this.tabPage_zakladniInformace.Controls.Add(this.textBox1);
+            this.tabPage_zakladniInformace.Controls.Add(this.textBox_evidCislo);
             this.tabPage_zakladniInformace.Controls.Add(this.textBox_jmenoJPO);
             this.tabPage_zakladniInformace.Controls.Add(this.label_heslo);
-            this.tabPage_zakladniInformace.Controls.Add(this.comboBox_smtpNastavení);
+            this.tabPage_zakladniInformace.Controls.Add(this.comboBox_smtpNastaveni);
             this.tabPage_zakladniInformace.Controls.Add(this.label_port);
             this.tabPage_zakladniInformace.Controls.Add(this.label_smtp);
             this.tabPage_zakladniInformace.Controls.Add(this.label_email);
@@ -400,12 +400,12 @@ namespace Zpravy
             this.label_evidCislo.TabIndex = 2;
             this.label_evidCislo.Text = "Evidenční číslo";
             // 
-            // textBox1
+            // textBox_evidCislo
             // 
-            this.textBox1.Location = new System.Drawing.Point(103, 39);
-            this.textBox1.Name = "textBox1";
-            this.textBox1.Size = new System.Drawing.Size(359, 20);
-            this.textBox1.TabIndex = 3;
+            this.textBox_evidCislo.Location = new System.Drawing.Point(103, 39);
+            this.textBox_evidCislo.Name = "textBox_evidCislo";
+            this.textBox_evidCislo.Size = new System.Drawing.Size(359, 20);
+            this.textBox_evidCislo.TabIndex = 3;
             // 
             // label_nadpis_e_mail
             // 
@@ -466,19 +466,19 @@ namespace Zpravy
             this.textBox_smtpPort.TabIndex = 10;
             this.textBox_smtpPort.Text = "587";
             // 
-            // comboBox_smtpNastavení
+            // comboBox_smtpNastaveni
             // 
-            this.comboBox_smtpNastavení.FormattingEnabled = true;
-            this.comboBox_smtpNastavení.Items.AddRange(new object[] {
+            this.comboBox_smtpNastaveni.FormattingEnabled = true;
+            this.comboBox_smtpNastaveni.Items.AddRange(new object[] {
             "gmail.com",
             "seznam.cz",
             "jiné"});
-            this.comboBox_smtpNastavení.Location = new System.Drawing.Point(9, 132);
-            this.comboBox_smtpNastavení.Name = "comboBox_smtpNastavení";
-            this.comboBox_smtpNastavení.Size = new System.Drawing.Size(121, 21);
-            this.comboBox_smtpNastavení.TabIndex = 11;
-            this.comboBox_smtpNastavení.Text = "gmail.com";
-            this.comboBox_smtpNastavení.SelectedIndexChanged += new System.EventHandler(this.comboBox_smtpNastaveni_zmenaIndex);
+            this.comboBox_smtpNastaveni.Location = new System.Drawing.Point(9, 132);
+            this.comboBox_smtpNastaveni.Name = "comboBox_smtpNastaveni";
+            this.comboBox_smtpNastaveni.Size = new System.Drawing.Size(121, 21);
+            this.comboBox_smtpNastaveni.TabIndex = 11;
+            this.comboBox_smtpNastaveni.Text = "gmail.com";
+            this.comboBox_smtpNastaveni.SelectedIndexChanged += new System.EventHandler(this.comboBox_smtpNastaveni_zmenaIndex);
             // 
             // label_heslo
             // 
@@ -497,24 +497,24 @@ namespace Zpravy
             this.textBox_heslo.Size = new System.Drawing.Size(360, 20);
             this.textBox_heslo.TabIndex = 13;
             // 
-            // dataGridView1
+            // dataGridView_emaily
             // 
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AllowUserToResizeColumns = false;
-            this.dataGridView1.AllowUserToResizeRows = false;
-            this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.ControlLightLight;
-            this.dataGridView1.BorderStyle = System.Windows.Forms.BorderStyle.None;
-            this.dataGridView1.CausesValidation = false;
-            this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.dataGridView1.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.dataGridView_emaily.AllowUserToDeleteRows = false;
+            this.dataGridView_emaily.AllowUserToResizeColumns = false;
+            this.dataGridView_emaily.AllowUserToResizeRows = false;
+            this.dataGridView_emaily.BackgroundColor = System.Drawing.SystemColors.ControlLightLight;
+            this.dataGridView_emaily.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.dataGridView_emaily.CausesValidation = false;
+            this.dataGridView_emaily.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.dataGridView_emaily.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.dataGridViewTextBoxColumn1});
-            this.dataGridView1.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
-            this.dataGridView1.Location = new System.Drawing.Point(9, 285);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
-            this.dataGridView1.Size = new System.Drawing.Size(453, 141);
-            this.dataGridView1.TabIndex = 14;
+            this.dataGridView_emaily.EditMode = System.Windows.Forms.DataGridViewEditMode.EditOnEnter;
+            this.dataGridView_emaily.Location = new System.Drawing.Point(9, 285);
+            this.dataGridView_emaily.Name = "dataGridView_emaily";
+            this.dataGridView_emaily.RowHeadersVisible = false;
+            this.dataGridView_emaily.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.CellSelect;
+            this.dataGridView_emaily.Size = new System.Drawing.Size(453, 141);
+            this.dataGridView_emaily.TabIndex = 14;
             // 
             // dataGridViewTextBoxColumn1
             // 
@@ -589,7 +589,7 @@ namespace Zpravy
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView_pomocnaTechnika)).EndInit();
             this.tabPage_zakladniInformace.ResumeLayout(false);
             this.tabPage_zakladniInformace.PerformLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView_emaily)).EndInit();
             this.tabControl_tutorial.ResumeLayout(false);
             this.ResumeLayout(false);
 

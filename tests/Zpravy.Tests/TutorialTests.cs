@@ -20,14 +20,14 @@ namespace Zpravy.Tests
             {
                 pruvodce.Show();
                 Assert.Equal(new[] { "JSDH Třebíč", "123456", "jpo@example.cz", "heslo", "127.0.0.1", "25" },
-                    new[] { "textBox_jmenoJPO", "textBox1", "textBox_mail", "textBox_heslo", "textBox_smtpServer", "textBox_smtpPort" }.Select(n => Prvek<TextBox>(pruvodce, n).Text));
-                Assert.Equal(new object[] { "velitel@example.cz" }, Sloupec(pruvodce, "dataGridView1"));
+                    new[] { "textBox_jmenoJPO", "textBox_evidCislo", "textBox_mail", "textBox_heslo", "textBox_smtpServer", "textBox_smtpPort" }.Select(n => Prvek<TextBox>(pruvodce, n).Text));
+                Assert.Equal(new object[] { "velitel@example.cz" }, Sloupec(pruvodce, "dataGridView_emaily"));
                 Assert.Equal(new object[] { "CAS 20" }, Sloupec(pruvodce, "dataGridView_moto"));
                 Assert.Equal(new object[] { "řezací" }, Sloupec(pruvodce, "dataGridView_pomocnaTechnika", 1));
                 Assert.Equal(new object[] { "Jan Novák" }, Sloupec(pruvodce, "dataGridView_lide"));
 
                 Prvek<TextBox>(pruvodce, "textBox_jmenoJPO").Text = "JSDH Jihlava";
-                Prvek<DataGridView>(pruvodce, "dataGridView1").Rows.Add("starosta@example.cz");
+                Prvek<DataGridView>(pruvodce, "dataGridView_emaily").Rows.Add("starosta@example.cz");
                 Prvek<DataGridView>(pruvodce, "dataGridView_pomocnaTechnika").Rows.Add("Čerpadlo", "plovoucí");
                 // tlačítko Odstranit u automobilu
                 KlikniBunku(Prvek<DataGridView>(pruvodce, "dataGridView_moto"), 1, 0);

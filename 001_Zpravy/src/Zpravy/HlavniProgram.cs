@@ -100,18 +100,18 @@ namespace Zpravy
                 // change reports.
                 dataGridView_seznamZprav.Rows.Clear();
 
-                foreach(var zpravyList in zpravy)
+                foreach(var zprava in zpravy)
                 {
                     DataGridViewRow row = this.dataGridView_seznamZprav.Rows[dataGridView_seznamZprav.Rows.Add()];
                     {
                         // datum poplachu jako hodnota, aby se řadilo podle data; sloupec ho zobrazí jako dd.MM.yyyy
-                        row.Cells[0].Value = zpravyList.Datumy.Poplach.Date;
-                        row.Cells[1].Value = zpravyList.NazevZpravy;
-                        row.Cells[2].Value = zpravyList.ZakladniI.TypUdalosti;
-                        row.Cells[3].Value = zpravyList.ZakladniI.Adresa;
+                        row.Cells[0].Value = zprava.Datumy.Poplach.Date;
+                        row.Cells[1].Value = zprava.NazevZpravy;
+                        row.Cells[2].Value = zprava.ZakladniI.TypUdalosti;
+                        row.Cells[3].Value = zprava.ZakladniI.Adresa;
                         // Column 4 stays null for unsent reports, and the send handler reads null
                         // as not sent.
-                        if(zpravyList.Odeslana == true)
+                        if(zprava.Odeslana == true)
                         {
                             row.Cells[4].Value = true;
                         }
@@ -168,9 +168,9 @@ namespace Zpravy
                     zprava = odb.AsQueryable<Zprava>().Where(zpr => zpr.NazevZpravy == nazevZpravy).OrderBy(zpr => zpr.NazevZpravy).Last();
                 }
 
-                OdeslatNaMail OdeslatNaMail = new OdeslatNaMail(zprava);
-                if (OdeslatNaMail.nactiMaily() == true)
-                    OdeslatNaMail.ShowDialog();
+                OdeslatNaMail odeslatNaMail = new OdeslatNaMail(zprava);
+                if (odeslatNaMail.nactiMaily() == true)
+                    odeslatNaMail.ShowDialog();
                 
                 // The flag is read from the instance handed to the send dialog. The stored record
                 // is then loaded again in a new session, and only its flag is changed before

@@ -12,12 +12,12 @@ namespace Zpravy
         private Ostatni ostatni;
         private DateTime datumZpravy;
 
-        public Zprava(DateTime datumZpravy, ZakladniInfo zakladniI, Datumy datumy, HasiciUZasahu hasiciUZ, Technika automobily, Ostatni ostatni)
+        public Zprava(DateTime datumZpravy, ZakladniInfo zakladniI, Datumy datumy, HasiciUZasahu hasiciUZ, Technika technika, Ostatni ostatni)
         {
             this.zakladniI = zakladniI;
             this.datumy = datumy;
             this.hasiciUZ = hasiciUZ;
-            this.technika = automobily;
+            this.technika = technika;
             this.ostatni = ostatni;
             this.datumZpravy = datumZpravy;
         }

@@ -36,11 +36,11 @@ namespace Zpravy
             using (IOdb databaze = OdbFactory.Open(HlavniProgram.dbname))
             {
                 // díky tomuto se načtou jenom emaily pro posílaní
-                IList<Konfigurator> fds = databaze.Query<Konfigurator>().Execute<Konfigurator>().ToList();
+                IList<Konfigurator> konfigurace = databaze.Query<Konfigurator>().Execute<Konfigurator>().ToList();
 
-                if (fds[0].EmailyProOdeslani != null && fds[0].EmailyProOdeslani.Count != 0)
+                if (konfigurace[0].EmailyProOdeslani != null && konfigurace[0].EmailyProOdeslani.Count != 0)
                 {
-                    foreach (String text in fds[0].EmailyProOdeslani)
+                    foreach (String text in konfigurace[0].EmailyProOdeslani)
                     {
                         checkedListBox_emaily.Items.Add(text);
                     }
@@ -67,12 +67,12 @@ namespace Zpravy
             using (IOdb databaze = OdbFactory.Open(HlavniProgram.dbname))
             {
                 // díky tomuto se z konfigurace načtou odesílací informace
-                IList<Konfigurator> fds = databaze.Query<Konfigurator>().Execute<Konfigurator>().ToList();
+                IList<Konfigurator> konfigurace = databaze.Query<Konfigurator>().Execute<Konfigurator>().ToList();
 
-                smtp = fds[0].Smtp;
-                email = fds[0].Email;
-                heslo = fds[0].Heslo;
-                rPort = Convert.ToInt32(fds[0].Port);
+                smtp = konfigurace[0].Smtp;
+                email = konfigurace[0].Email;
+                heslo = konfigurace[0].Heslo;
+                rPort = Convert.ToInt32(konfigurace[0].Port);
             }
 
 
@@ -97,7 +97,7 @@ namespace Zpravy
                         // se zpáva neodeslala
                         foreach (String adresa in checkedListBox_emaily.CheckedItems)
                         using (MailMessage mail = new MailMessage())
-                        using (SmtpClient SmtpServer = new SmtpClient(smtp))
+                        using (SmtpClient smtpKlient = new SmtpClient(smtp))
                         {
                             try
                             {
@@ -111,29 +111,29 @@ namespace Zpravy
 
                                 mail.Attachments.Add(new System.Net.Mail.Attachment(cesta));
 
-                                SmtpServer.Port = rPort;
-                                SmtpServer.Credentials = new System.Net.NetworkCredential(email, heslo);
-                                SmtpServer.EnableSsl = true;
+                                smtpKlient.Port = rPort;
+                                smtpKlient.Credentials = new System.Net.NetworkCredential(email, heslo);
+                                smtpKlient.EnableSsl = true;
 
-                                SmtpServer.Send(mail);
+                                smtpKlient.Send(mail);
                             }
                             catch (SmtpException)
                             {
                                 // pokud odeslání selhalo na straně serveru, zkusí se odeslat s opačným nastavením SSL, pokud selže
                                 // i to, tak se email již neodesílá a přidá se do seznamu vracených e-mail adres
                                 // heslo se nešifrovaným spojením neposílá, proto se bez SSL odesílá bez přihlášení
-                                if (SmtpServer.EnableSsl)
+                                if (smtpKlient.EnableSsl)
                                 {
-                                    SmtpServer.EnableSsl = false;
-                                    SmtpServer.Credentials = null;
+                                    smtpKlient.EnableSsl = false;
+                                    smtpKlient.Credentials = null;
                                 }
                                 else
                                 {
-                                    SmtpServer.EnableSsl = true;
+                                    smtpKlient.EnableSsl = true;
                                 }
                                 try
                                 {
-                                    SmtpServer.Send(mail);
+                                    smtpKlient.Send(mail);
                                 }
                                 catch
                                 {
@@ -201,7 +201,7 @@ namespace Zpravy
             }
         }
 
-        private void button_neodesilat_cilck(object sender, EventArgs e)
+        private void button_neodesilat_click(object sender, EventArgs e)
         {
             Ozp.Odeslana = false;
             Close();
@@ -260,7 +260,7 @@ namespace Zpravy
             this.button_neodesilat.TabIndex = 3;
             this.button_neodesilat.Text = "Neodesílat";
             this.button_neodesilat.UseVisualStyleBackColor = true;
-            this.button_neodesilat.Click += new System.EventHandler(this.button_neodesilat_cilck);
+            this.button_neodesilat.Click += new System.EventHandler(this.button_neodesilat_click);
             // 
             // label1
             // 
