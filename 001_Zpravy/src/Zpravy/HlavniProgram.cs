@@ -19,7 +19,7 @@ namespace Zpravy
         /// The temp folder lies inside the reports folder, so creating it also creates the reports
         /// folder.
         /// </summary>
-        public static string cestaDocasne = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.Personal), "ZpravyOZasahu", "Docasne");
+        public static string cestaDocasne = Path.Combine(cestaZOZ, "Docasne");
         public HlavniProgram()//konstruktor
         {
             InitializeComponent();

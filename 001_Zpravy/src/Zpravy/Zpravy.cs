@@ -177,7 +177,7 @@ namespace Zpravy
             }
             else
             {
-                DialogResult result = MessageBox.Show("Parametry pro odesílání zprávy nebyly nastaveny!", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show("Parametry pro odesílání zprávy nebyly nastaveny!", "Upozornění", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Ozp.Odeslana = false;
                 Close();
             }

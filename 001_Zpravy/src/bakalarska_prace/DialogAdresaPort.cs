@@ -71,7 +71,6 @@ namespace bakalarska_prace
         //otestuje jestli zadaný port a ip adresa žádají do existujícího webového serveru
         private bool testujZadanouIpAPort()
         {
-            bool odpoved = true;
             try
             {
                 string url = "http://" + IpProUrl + ":" + tBPort.Text;
@@ -85,11 +84,11 @@ namespace bakalarska_prace
                 if (exc.Response == null) { return false; }
                 else using (exc.Response)
                     if (((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.NotFound || ((HttpWebResponse)exc.Response).StatusCode == HttpStatusCode.Forbidden)
-                        return odpoved;
+                        return true;
                     else
                         return false;
             }
-            return odpoved;
+            return true;
         }
 
         //Ip adresa ve tvaru pro URL, adresa IPv6 v hranatých závorkách

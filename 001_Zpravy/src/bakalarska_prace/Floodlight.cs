@@ -15,7 +15,7 @@ namespace bakalarska_prace
         {
             long celkovyPocetBajtu = 0;
             long celkovyPocetPaketu = 0;
-            int celkovyPocetInstaluFluxu = 0;
+            int celkovyPocetFlowZaznamu = 0;
             string json = NacitaniJSON.Nacti("http://" + ip + ":" + port + "/wm/core/controller/switches/json", "", "");
             JArray objekt = JArray.Parse(json);
             List<string> seznamSwitchu = new List<string>();
@@ -28,24 +28,24 @@ namespace bakalarska_prace
             List<Switch> seznamVSchemeSeSwitchi = new List<Switch>();
             foreach (string item in seznamSwitchu)
             {
-                string switchJson = NacitaniJSON.Nacti("http://" + ip + ":" + port + "/wm/core/switch/" + item + "/aggregate/json", "", "");
+                string switchJson = NacitaniJSON.Nacti("http://" + ip + ":" + port + "/" + nemenaCastUri + item + "/aggregate/json", "", "");
                 JObject parsovanýSwitchJson = JObject.Parse(switchJson);
                 //Uložení údajů do proměných
 
-                int pocetInstaluFluxu = (int)parsovanýSwitchJson["aggregate"]["flow_count"];
+                int pocetFlowZaznamu = (int)parsovanýSwitchJson["aggregate"]["flow_count"];
                 long pocetPaketu = (long)parsovanýSwitchJson["aggregate"]["packet_count"];
                 long pocetBajtu = (long)parsovanýSwitchJson["aggregate"]["byte_count"];
 
                 //Zvýšení celkového počtu
                 celkovyPocetBajtu += pocetBajtu;
-                celkovyPocetInstaluFluxu += pocetInstaluFluxu;
+                celkovyPocetFlowZaznamu += pocetFlowZaznamu;
                 celkovyPocetPaketu += pocetPaketu;
 
                 //Vytvoření objektu typu switch a jeho připojení do seznamu
-                seznamVSchemeSeSwitchi.Add(new Switch(item.ToString(), pocetPaketu, pocetBajtu, pocetInstaluFluxu));
+                seznamVSchemeSeSwitchi.Add(new Switch(item, pocetPaketu, pocetBajtu, pocetFlowZaznamu));
             }
             //Vytvoření struktury topologie na které je založen zobrazovací strom
-            return new Topologie(seznamVSchemeSeSwitchi, seznamVSchemeSeSwitchi.Count, celkovyPocetInstaluFluxu, celkovyPocetPaketu, celkovyPocetBajtu);
+            return new Topologie(seznamVSchemeSeSwitchi, seznamVSchemeSeSwitchi.Count, celkovyPocetFlowZaznamu, celkovyPocetPaketu, celkovyPocetBajtu);
         }
 
     }

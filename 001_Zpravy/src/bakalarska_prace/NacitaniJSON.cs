@@ -9,7 +9,6 @@ namespace bakalarska_prace {
     public static class NacitaniJSON {
 
         public static string Nacti(string adresa, string uziv_jmeno, string heslo) {
-            String RequestJson = null;
             var request = WebRequest.Create(adresa);
             if (uziv_jmeno.Length > 0 && heslo.Length > 0) {
                 string userNameAndPassword = uziv_jmeno + ":" + heslo;
@@ -19,8 +18,7 @@ namespace bakalarska_prace {
             using (var response = request.GetResponse())
             using (var dataStream = response.GetResponseStream())
             using (var streamReader = new StreamReader(dataStream, Encoding.UTF8))
-                RequestJson = streamReader.ReadToEnd();
-            return RequestJson;
+                return streamReader.ReadToEnd();
         }
 
         public static string vratNaparsovanyJson(String jsonN) {
