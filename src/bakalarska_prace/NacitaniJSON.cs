@@ -23,10 +23,10 @@ namespace bakalarska_prace {
 
         public static string vratNaparsovanyJson(String jsonN) {
             String vysledek = "";
-            string test = jsonN;
+            string jsonPole = jsonN;
             if (jsonN[0] != '[')
-                test = "[" + test + "]";
-            JArray json = JArray.Parse(test);
+                jsonPole = "[" + jsonPole + "]";
+            JArray json = JArray.Parse(jsonPole);
             foreach (var item in json.Children<JObject>()) {
                 foreach (var prop in item.Properties()) {
                     string name = prop.Name;

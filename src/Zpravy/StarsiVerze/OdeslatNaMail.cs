@@ -54,7 +54,7 @@ namespace Zpravy
                 using (SmtpClient client = new SmtpClient(smtpServer))
                 {
                     msg.From = new MailAddress(email);
-                    msg.To.Add(adresat.ToString());
+                    msg.To.Add(adresat);
 
                     msg.Subject = "";
                     msg.Body = "Zprávy o zásahu";
